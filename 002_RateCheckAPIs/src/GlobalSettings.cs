@@ -1,0 +1,13 @@
+namespace RateCheckAPIs
+{
+    public class GlobalSettings
+    {
+        protected internal static readonly GlobalSettings DefaultSettings = new GlobalSettings();
+
+        /// <summary>
+        /// Mutable statics; callers may reassign the log path at run time.
+        /// </summary>
+        public static string apiLogPath = @"E:\AutoTradeLog\NamboJa\apiLog.txt";
+        public static string cryptKey = @"CRYPT_KEY_PLACEHOLDER";
+    }
+}
