@@ -34,6 +34,7 @@ namespace NanboJa
         TradeSatoshi    ,
         Zaif            ,
         ZBcom,
+        Item7zbl,
     }
     /// <summary>
     /// Holds one nested class per exchange, each with a display name, a web address and two calls

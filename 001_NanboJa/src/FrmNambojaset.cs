@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 
-using Exchanges;
+using static NanboJa.Exchanges;
 using Newtonsoft.Json;
 using RateCheckAPIs;
 
@@ -167,7 +167,7 @@ namespace NanboJa
                 // These two exchanges are fixed to btc/jpy, and the boxes are locked so the pair
                 // cannot be edited.
                 case (int)ExchangeEnum.CoinCheck:               // CoinCheck
-                case (int)ExchangeEnum.BTCBox:                  // BtcBox
+                case (int)ExchangeEnum.BtcBox:                  // BtcBox
                     this.txtCurrency.Text = "btc";
                     this.txtBaseCurrency.Text = "jpy";
 
@@ -290,11 +290,11 @@ namespace NanboJa
                 // Each check creates a new client and runs on the UI thread, so the window waits
                 // until chkPair returns. The blank entry and any exchange not listed here return
                 // an empty string, not "OK" or "NG".
-                case (int)ExchangeEnum.AEXCOM:
+                case (int)ExchangeEnum.AexCom:
                     var aexCom = new AexCom();
                     ret = aexCom.chkPair(this.txtCurrency.Text, this.txtBaseCurrency.Text) ? "OK" : "NG";
                     break;
-                case (int)ExchangeEnum.Bibox:
+                case (int)ExchangeEnum.BiBox:
                     var biBox = new BiBox();
                     ret = biBox.chkPair(this.txtCurrency.Text, this.txtBaseCurrency.Text) ? "OK" : "NG";
                     break;
@@ -314,7 +314,7 @@ namespace NanboJa
                     var bittrex = new Bittrex();
                     ret = bittrex.chkPair(this.txtCurrency.Text, this.txtBaseCurrency.Text) ? "OK" : "NG";
                     break;
-                case (int)ExchangeEnum.BTCBox:
+                case (int)ExchangeEnum.BtcBox:
                     var btcBox = new BTCBox();
                     ret = btcBox.chkPair(this.txtCurrency.Text, this.txtBaseCurrency.Text) ? "OK" : "NG";
                     break;
@@ -344,7 +344,7 @@ namespace NanboJa
                     var fisco = new Fisco();
                     ret = fisco.chkPair(this.txtCurrency.Text, this.txtBaseCurrency.Text) ? "OK" : "NG";
                     break;
-                case (int)ExchangeEnum.GateIO:
+                case (int)ExchangeEnum.GateIo:
                     var gateIO = new GateIO();
                     ret = gateIO.chkPair(this.txtCurrency.Text, this.txtBaseCurrency.Text) ? "OK" : "NG";
                     break;
@@ -352,7 +352,7 @@ namespace NanboJa
                     var hitbtc = new HitBTC();
                     ret = hitbtc.chkPair(this.txtCurrency.Text, this.txtBaseCurrency.Text) ? "OK" : "NG";
                     break;
-                case (int)ExchangeEnum.HuoBi:
+                case (int)ExchangeEnum.Houbi:
                     var houbi = new Houbi();
                     ret = houbi.chkPair(this.txtCurrency.Text, this.txtBaseCurrency.Text) ? "OK" : "NG";
                     break;
@@ -368,7 +368,7 @@ namespace NanboJa
                     var poloniex = new Poloniex();
                     ret = poloniex.chkPair(this.txtCurrency.Text, this.txtBaseCurrency.Text) ? "OK" : "NG";
                     break;
-                case (int)ExchangeEnum.QuoineEx:
+                case (int)ExchangeEnum.QuoinEx:
                     var quoinEx = new QuoinEx();
                     ret = quoinEx.chkPair(this.txtCurrency.Text, this.txtBaseCurrency.Text) ? "OK" : "NG";
                     break;
