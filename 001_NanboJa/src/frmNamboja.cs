@@ -417,8 +417,8 @@ namespace NanboJa
         }
 
         /// <summary>
-        /// Wired to MinimumSizeChanged. It hides the form to the tray icon when the window is
-        /// minimised.
+        /// Wired to Resize, which a minimise raises. It hides the form to the tray icon when the
+        /// window is minimised.
         /// </summary>
         private void frmNamboja_MinimumSizeChanged(object sender, EventArgs e)
         {

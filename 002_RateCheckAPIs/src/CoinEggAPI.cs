@@ -1,0 +1,123 @@
+using System;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+
+namespace RateCheckAPIs
+{
+    /// <summary>
+    /// Reads the ticker for one coin in one region (market) from CoinEgg.
+    /// </summary>
+    public class CoinEggAPI
+    {
+        public CoinEggAPI()
+        {
+        }
+
+        /// <summary>
+        /// CoinEggで指定した通貨の現在情報を取得
+        /// </summary>
+        /// <param name="pair">通貨ペア（例: eth_btc）; split into coin and region for the URL</param>
+        /// <returns></returns>
+        async Task<TickerData> CoinEggGetTicker(GetAPICore getAPICore, string pair)
+        {
+            TickerData res = new TickerData();
+
+            // eth_btc gives .../ticker/region/btc?coin=eth.
+            int sep = pair.LastIndexOf('_');
+            string strUri = CoinEggUri.BaseUrl + pair.Substring(sep + 1)
+                + CoinEggUri.CoinParam + pair.Substring(0, sep);
+
+            var uri = new Uri(strUri);
+
+            var json = await getAPICore.SendGetAsync(uri.AbsoluteUri);
+            try
+            {
+                res = JsonConvert.DeserializeObject<TickerData>(json);
+            }
+            catch (Exception ex)
+            {
+                res.ErrorMsg = "Deserialize Error!! : " + ex.Message;
+            }
+            return res;
+        }
+
+        /// <summary>
+        /// CoinEgg Ticker情報取得
+        /// </summary>
+        public Ticker getTicker(string currency, string baseCurrency)
+        {
+            Ticker ticker = new Ticker();
+
+            var getAPICore = new GetAPICore();
+            var task = CoinEggGetTicker(getAPICore, currency.ToLower() + "_" + baseCurrency.ToLower());
+            var res = task.Result;
+            if (res == null)
+            {
+                ticker.Success = false;
+                ticker.ErrorMsg = "No ticker in response";
+                return ticker;
+            }
+            if (res.ErrorMsg != null)
+            {
+                ticker.Success = false;
+                ticker.ErrorMsg = res.ErrorMsg;
+                return ticker;
+            }
+            // An error is {"result":false,"code":"..."}; a body with no prices at all is one too.
+            if (res.Result == false || res.Code != null
+                || (res.Last == null && res.Buy == null && res.Sell == null))
+            {
+                ticker.Success = false;
+                ticker.ErrorMsg = res.Code != null ? "code:" + res.Code : "No ticker in response";
+                return ticker;
+            }
+            ticker.Success = true;
+            ticker.LastPrice = res.Last;
+            ticker.Change = string.Empty;
+            ticker.BuyPrice = res.Buy;
+            ticker.SellPrice = res.Sell;
+            return ticker;
+        }
+
+        /// <summary>
+        /// CoinEgg URI 定義
+        /// </summary>
+        private class CoinEggUri
+        {
+            public static string BaseUrl
+            {
+                get { return "https://api.coinegg.com/api/v1/ticker/region/"; }
+            }
+            public static string CoinParam
+            {
+                get { return "?coin="; }
+            }
+        }
+
+        /// <summary>
+        /// Prices bind as strings and pass through as sent; Result and Code are only in an error
+        /// body, ErrorMsg only on a parse failure.
+        /// </summary>
+        private class TickerData
+        {
+            [JsonProperty("high")]
+            public string High { get; set; }
+            [JsonProperty("low")]
+            public string Low { get; set; }
+            [JsonProperty("buy")]
+            public string Buy { get; set; }
+            [JsonProperty("sell")]
+            public string Sell { get; set; }
+            [JsonProperty("last")]
+            public string Last { get; set; }
+            [JsonProperty("vol")]
+            public string Vol { get; set; }
+            [JsonProperty("result")]
+            public bool? Result { get; set; }
+            [JsonProperty("code")]
+            public string Code { get; set; }
+            [JsonIgnore]
+            public string ErrorMsg { get; set; }
+        }
+    }
+}
