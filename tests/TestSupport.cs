@@ -29,7 +29,7 @@ namespace NanboJa.Tests
             listener.Start();
             var port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            var script = Path.Combine(Path.GetDirectoryName(typeof(Stub).Assembly.Location), "stubs", "exchange_stub.py");
+            var script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stubs", "exchange_stub.py");
             process = Process.Start(new ProcessStartInfo("python3", $"\"{script}\" --port {port} \"{marketsPath}\"") { UseShellExecute = false });
             BaseUrl = "http://127.0.0.1:" + port;
             for (var i = 0; ; i++)
@@ -52,7 +52,7 @@ namespace NanboJa.Tests
     public sealed class StubFixture : IDisposable
     {
         public readonly Stub Stub = new Stub(File.ReadAllText(Path.Combine(
-            Path.GetDirectoryName(typeof(StubFixture).Assembly.Location), "markets.json")));
+            AppDomain.CurrentDomain.BaseDirectory, "markets.json")));
 
         public StubFixture()
         {

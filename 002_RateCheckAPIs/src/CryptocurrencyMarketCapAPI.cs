@@ -205,9 +205,15 @@ namespace RateCheckAPIs
                 return ret;
             }
 
-            // If no symbol matched, allTickers.Tickers is empty and indexing [0] throws.
             if (isSymbl == true)
             {
+                // No symbol matched: the pair is not listed.
+                if (allTickers.Tickers.Count == 0)
+                {
+                    ret.Success = false;
+                    ret.ErrorMsg = currency + ":Not Found!!";
+                    return ret;
+                }
                 ret.Success = true;
                 ret.BuyPrice = String.Empty;
                 ret.SellPrice = String.Empty;
