@@ -377,11 +377,14 @@ namespace NanboJa
 
         /// <summary>
         /// Restores the form from the tray. Visible must be set before the state is changed back to
-        /// Normal.
+        /// Normal. Under Mono, showing the still minimised form raises Resize, which would hide it
+        /// again, so the tray handler is off while it is shown.
         /// </summary>
         private void notifyIcon1_Click(object sender, EventArgs e)
         {
+            this.Resize -= this.frmNamboja_MinimumSizeChanged;
             this.Visible = true;
+            this.Resize += this.frmNamboja_MinimumSizeChanged;
             if (this.WindowState == FormWindowState.Minimized)
             {
                 this.WindowState = FormWindowState.Normal;
