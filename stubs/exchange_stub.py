@@ -3,7 +3,7 @@
 
 It answers the 24 exchanges of shared/exchange-apis.md the way RateCheckAPIs reaches them when
 RATECHECKAPIS_BASE_URL is set: https://host/path?query arrives as GET /host/path?query.  Every body is
-computed from the request and a market table (stubs/markets.json), read again when the file changes:
+computed from the request and a market table (stubs/markets.json), read at start:
 
     {"<ExchangeEnum name>": {"CUR/BASE": {"last": "...", "bid": "...", "ask": "...",
                                           "change": "...", "id": "..."}}}
@@ -16,9 +16,7 @@ the table gets that exchange's error body; an unknown host or path gets 404 with
 """
 import argparse
 import json
-import os
 import re
-import threading
 import time
 from decimal import Decimal
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
@@ -53,29 +51,14 @@ def encode(o):
 # ---------------------------------------------------------------- market table
 
 class Table:
-    """The market table, reloaded when the file's modification time changes."""
+    """The market table, read once at start."""
 
     def __init__(self, path):
-        self.path, self.stamp, self.data, self.lock = path, None, {}, threading.Lock()
-        self.rows("")  # fail at start-up on an unreadable table
-
-    def rows(self, exchange):
-        with self.lock:
-            try:
-                stamp = os.stat(self.path).st_mtime_ns
-                if stamp != self.stamp:
-                    self.data, self.stamp = self.load(), stamp
-            except (OSError, ValueError, AttributeError):
-                if self.stamp is None:
-                    raise  # later, keep the last good table (say, while a writer is half done)
-            return self.data.get(exchange.lower(), [])
-
-    def load(self):
-        with open(self.path, encoding="utf-8-sig") as f:
+        with open(path, encoding="utf-8-sig") as f:
             raw = json.load(f)
-        data = {}
+        self.data = {}
         for exchange, pairs in raw.items():
-            rows = data[exchange.lower()] = []
+            rows = self.data[exchange.lower()] = []
             for pair, values in (pairs or {}).items():
                 cur, _, base = pair.strip().upper().partition("/")
                 row = {k: str(v).strip() for k, v in values.items()}
@@ -85,7 +68,9 @@ class Table:
                     row.setdefault(key, default)
                 row.update(cur=cur, base=base, pos=len(rows) + 1)
                 rows.append(row)
-        return data
+
+    def rows(self, exchange):
+        return self.data.get(exchange.lower(), [])
 
 
 TABLE = None
@@ -226,20 +211,13 @@ def coinexchange_summary(m, q):
 
 
 def cmc_price(r, b):
-    """r's currency priced in b: r's own last, else the entry CUR/b, else 1 for b == CUR, else the
-    cross CUR/X / b/X over a base X both have in the table, else (a plain stand-in value) r's last."""
-    if b == r["base"]:
-        return r["last"]
+    """r's currency priced in b: r's own last, else the entry CUR/b, else 1 for b == CUR, else (a plain
+    stand-in value) r's last."""
     if b == r["cur"]:
         return "1"
-    rows = TABLE.rows("CryptocurrencyMarketCap")
-    for x in rows:
+    for x in [r] + TABLE.rows("CryptocurrencyMarketCap"):
         if x["cur"] == r["cur"] and x["base"] == b:
             return x["last"]
-    for x in rows:
-        y = find("CryptocurrencyMarketCap", b, x["base"]) if x["cur"] == r["cur"] else None
-        if y and isinstance(num(x["last"]), Num) and isinstance(num(y["last"]), Num) and Decimal(y["last"]):
-            return format((Decimal(x["last"]) / Decimal(y["last"])).quantize(Decimal("1E-8")).normalize(), "f")
     return r["last"]
 
 
@@ -442,11 +420,8 @@ class Handler(BaseHTTPRequestHandler):
         for route_host, pattern, answer in ROUTES:
             m = pattern.match("/" + path)
             if m and route_host == host.lower():
-                try:
-                    status, data = answer(m, query)
-                    body, ctype = (data, "text/plain") if isinstance(data, Text) else (encode(data), "application/json")
-                except Exception as e:  # a broken table entry, say; keep serving
-                    status, body, ctype = 500, "stand-in error: %r\n" % e, "text/plain"
+                status, data = answer(m, query)
+                body, ctype = (data, "text/plain") if isinstance(data, Text) else (encode(data), "application/json")
                 break
         raw = body.encode("utf-8")
         self.send_response(status)
