@@ -17,17 +17,17 @@ namespace RateCheckAPIs
         /// <summary>
         /// AEXで指定した通貨の現在情報を取得
         /// </summary>
-        /// <param name="pair">通貨ペア（例: btc_cny）; split into coin and market for the query</param>
+        /// <param name="coin">通貨（例: btc）</param>
+        /// <param name="market">基軸通貨（例: cny）</param>
         /// <returns></returns>
-        async Task<TickerData> AexComGetTicker(GetAPICore getAPICore, string pair)
+        async Task<TickerData> AexComGetTicker(GetAPICore getAPICore, string coin, string market)
         {
             TickerData res = new TickerData();
 
-            // btc_cny gives .../ticker.php?c=btc&mk_type=cny.
-            int sep = pair.LastIndexOf('_');
+            // btc and cny give .../ticker.php?c=btc&mk_type=cny.
             string strUri = AexComUri.BaseUrl
-                + AexComUri.CoinParam + pair.Substring(0, sep)
-                + AexComUri.MarketParam + pair.Substring(sep + 1);
+                + AexComUri.CoinParam + coin
+                + AexComUri.MarketParam + market;
 
             var uri = new Uri(strUri);
 
@@ -61,7 +61,7 @@ namespace RateCheckAPIs
             Ticker ticker = new Ticker();
 
             var getAPICore = new GetAPICore();
-            var task = AexComGetTicker(getAPICore, currency.ToLower() + "_" + baseCurrency.ToLower());
+            var task = AexComGetTicker(getAPICore, currency.ToLower(), baseCurrency.ToLower());
             var res = task.Result;
             if (res == null || res.ErrorMsg != null || res.Ticker == null)
             {

@@ -16,16 +16,15 @@ namespace RateCheckAPIs
         /// <summary>
         /// CoinEggで指定した通貨の現在情報を取得
         /// </summary>
-        /// <param name="pair">通貨ペア（例: eth_btc）; split into coin and region for the URL</param>
+        /// <param name="coin">通貨（例: eth）</param>
+        /// <param name="region">基軸通貨（例: btc）</param>
         /// <returns></returns>
-        async Task<TickerData> CoinEggGetTicker(GetAPICore getAPICore, string pair)
+        async Task<TickerData> CoinEggGetTicker(GetAPICore getAPICore, string coin, string region)
         {
             TickerData res = new TickerData();
 
-            // eth_btc gives .../ticker/region/btc?coin=eth.
-            int sep = pair.LastIndexOf('_');
-            string strUri = CoinEggUri.BaseUrl + pair.Substring(sep + 1)
-                + CoinEggUri.CoinParam + pair.Substring(0, sep);
+            // eth and btc give .../ticker/region/btc?coin=eth.
+            string strUri = CoinEggUri.BaseUrl + region + CoinEggUri.CoinParam + coin;
 
             var uri = new Uri(strUri);
 
@@ -49,7 +48,7 @@ namespace RateCheckAPIs
             Ticker ticker = new Ticker();
 
             var getAPICore = new GetAPICore();
-            var task = CoinEggGetTicker(getAPICore, currency.ToLower() + "_" + baseCurrency.ToLower());
+            var task = CoinEggGetTicker(getAPICore, currency.ToLower(), baseCurrency.ToLower());
             var res = task.Result;
             if (res == null)
             {
