@@ -56,11 +56,6 @@ namespace NanboJa.Tests
             if (error != null) { throw new Exception("in the settings dialog", error); }
             return opened;
         }
-
-        public static T Ctrl<T>(Form form, string name)
-        {
-            return Priv.Get<T>(form, name);
-        }
     }
 
     public class SettingsDialogTests : IClassFixture<StubFixture>
@@ -76,9 +71,9 @@ namespace NanboJa.Tests
                 User.RightClick(MainForm.Label(form, "ExChange", 1));
                 User.Settings(form, dialog =>
                 {
-                    var exchange = User.Ctrl<ComboBox>(dialog, "cmbExchange");
-                    var currency = User.Ctrl<TextBox>(dialog, "txtCurrency");
-                    var baseCurrency = User.Ctrl<TextBox>(dialog, "txtBaseCurrency");
+                    var exchange = Priv.Get<ComboBox>(dialog, "cmbExchange");
+                    var currency = Priv.Get<TextBox>(dialog, "txtCurrency");
+                    var baseCurrency = Priv.Get<TextBox>(dialog, "txtBaseCurrency");
                     foreach (var locked in new[] { "CoinCheck", "BtcBox" })
                     {
                         exchange.SelectedItem = "Zaif";
@@ -89,13 +84,13 @@ namespace NanboJa.Tests
                     }
                     exchange.SelectedItem = "CryptocurrencyMarketCap";
                     Assert.True(currency.Enabled);
-                    Assert.True(User.Ctrl<CheckBox>(dialog, "chkSymbol").Visible);
-                    User.Ctrl<RadioButton>(dialog, "rbtnOutJson").Checked = true;
-                    User.Ctrl<TextBox>(dialog, "txtOutFld").Text = "/tmp";
+                    Assert.True(Priv.Get<CheckBox>(dialog, "chkSymbol").Visible);
+                    Priv.Get<RadioButton>(dialog, "rbtnOutJson").Checked = true;
+                    Priv.Get<TextBox>(dialog, "txtOutFld").Text = "/tmp";
                     exchange.SelectedItem = "Item7zbl";
-                    Assert.Equal(new[] { "", "", "" }, new[] { currency.Text, baseCurrency.Text, User.Ctrl<TextBox>(dialog, "txtOutFld").Text });
-                    Assert.True(User.Ctrl<RadioButton>(dialog, "rbtnOutNone").Checked);
-                    Assert.False(User.Ctrl<CheckBox>(dialog, "chkSymbol").Visible);
+                    Assert.Equal(new[] { "", "", "" }, new[] { currency.Text, baseCurrency.Text, Priv.Get<TextBox>(dialog, "txtOutFld").Text });
+                    Assert.True(Priv.Get<RadioButton>(dialog, "rbtnOutNone").Checked);
+                    Assert.False(Priv.Get<CheckBox>(dialog, "chkSymbol").Visible);
                 });
                 Assert.Equal("NONE", (string)JObject.Parse(File.ReadAllText("settings.json"))["boxdatas"][0]["outPut"]);
             }
@@ -110,14 +105,14 @@ namespace NanboJa.Tests
                 User.RightClick(MainForm.Label(form, "ExChange", 1));
                 User.Settings(form, dialog =>
                 {
-                    User.Ctrl<ComboBox>(dialog, "cmbExchange").SelectedItem = "Zaif";
-                    User.Ctrl<TextBox>(dialog, "txtCurrency").Text = "mona";
-                    User.Ctrl<TextBox>(dialog, "txtBaseCurrency").Text = "jpy";
-                    User.Ctrl<Button>(dialog, "btnCheck").PerformClick();
-                    Assert.Equal("OK", User.Ctrl<Label>(dialog, "lblPairChk").Text);
-                    User.Ctrl<TextBox>(dialog, "txtCurrency").Text = "qqq";
-                    User.Ctrl<Button>(dialog, "btnCheck").PerformClick();
-                    Assert.Equal("NG", User.Ctrl<Label>(dialog, "lblPairChk").Text);
+                    Priv.Get<ComboBox>(dialog, "cmbExchange").SelectedItem = "Zaif";
+                    Priv.Get<TextBox>(dialog, "txtCurrency").Text = "mona";
+                    Priv.Get<TextBox>(dialog, "txtBaseCurrency").Text = "jpy";
+                    Priv.Get<Button>(dialog, "btnCheck").PerformClick();
+                    Assert.Equal("OK", Priv.Get<Label>(dialog, "lblPairChk").Text);
+                    Priv.Get<TextBox>(dialog, "txtCurrency").Text = "qqq";
+                    Priv.Get<Button>(dialog, "btnCheck").PerformClick();
+                    Assert.Equal("NG", Priv.Get<Label>(dialog, "lblPairChk").Text);
                 });
             }
         }
@@ -131,9 +126,9 @@ namespace NanboJa.Tests
                 User.RightClick(MainForm.Label(form, "ExChange", 1));
                 User.Settings(form, dialog =>
                 {
-                    User.Ctrl<TabControl>(dialog, "tabControl1").SelectedIndex = 1;
+                    Priv.Get<TabControl>(dialog, "tabControl1").SelectedIndex = 1;
                     Application.DoEvents();
-                    User.Ctrl<ColorDialog>(dialog, "colorDialog1").Color = Color.Red;
+                    Priv.Get<ColorDialog>(dialog, "colorDialog1").Color = Color.Red;
                     EventHandler idle = null;
                     idle = (s, e) =>
                     {
@@ -143,9 +138,9 @@ namespace NanboJa.Tests
                         picker.DialogResult = DialogResult.OK;
                     };
                     Application.Idle += idle;
-                    User.Ctrl<Button>(dialog, "btnExchangeForeCol").PerformClick();
+                    Priv.Get<Button>(dialog, "btnExchangeForeCol").PerformClick();
                     Application.Idle -= idle;
-                    Assert.Equal(Color.Red.ToArgb(), User.Ctrl<Label>(dialog, "lblExchangeCol").ForeColor.ToArgb());
+                    Assert.Equal(Color.Red.ToArgb(), Priv.Get<Label>(dialog, "lblExchangeCol").ForeColor.ToArgb());
                 });
                 Assert.Equal("#ffff0000", (string)JObject.Parse(File.ReadAllText("colorSettings.json"))["exchange"]["foreColor"]);
                 Assert.Equal(Color.Red.ToArgb(), MainForm.Label(form, "ExChange", 1).ForeColor.ToArgb());
@@ -161,10 +156,10 @@ namespace NanboJa.Tests
                 Assert.False(User.Settings(form, dialog => { }));
                 var box = -1;
                 User.RightClick(MainForm.Label(form, "ExChange", 7));
-                Assert.True(User.Settings(form, dialog => box = User.Ctrl<ComboBox>(dialog, "cmbBoxNo").SelectedIndex));
+                Assert.True(User.Settings(form, dialog => box = Priv.Get<ComboBox>(dialog, "cmbBoxNo").SelectedIndex));
                 Assert.Equal(6, box);
                 User.RightClick(MainForm.Label(form, "BuyPrice", 11));
-                User.Settings(form, dialog => box = User.Ctrl<ComboBox>(dialog, "cmbBoxNo").SelectedIndex);
+                User.Settings(form, dialog => box = Priv.Get<ComboBox>(dialog, "cmbBoxNo").SelectedIndex);
                 Assert.Equal(10, box);
             }
         }
@@ -182,14 +177,14 @@ namespace NanboJa.Tests
                     User.RightClick(MainForm.Label(form, "ExChange", 1));
                     User.Settings(form, dialog =>
                     {
-                        var chkExeLog = User.Ctrl<CheckBox>(dialog, "chkExeLog");
+                        var chkExeLog = Priv.Get<CheckBox>(dialog, "chkExeLog");
                         Assert.False(chkExeLog.Visible);
-                        User.Raise(User.Ctrl<TabPage>(dialog, "tabPage1"), "OnClick", EventArgs.Empty);
+                        User.Raise(Priv.Get<TabPage>(dialog, "tabPage1"), "OnClick", EventArgs.Empty);
                         Assert.True(chkExeLog.Visible);
                         chkExeLog.Checked = true;
-                        User.Ctrl<ComboBox>(dialog, "cmbExchange").SelectedItem = "Zaif";
-                        User.Ctrl<TextBox>(dialog, "txtCurrency").Text = "mona";
-                        User.Ctrl<TextBox>(dialog, "txtBaseCurrency").Text = "jpy";
+                        Priv.Get<ComboBox>(dialog, "cmbExchange").SelectedItem = "Zaif";
+                        Priv.Get<TextBox>(dialog, "txtCurrency").Text = "mona";
+                        Priv.Get<TextBox>(dialog, "txtBaseCurrency").Text = "jpy";
                     });
                     Assert.Contains("/api.zaif.jp/api/1/ticker/mona_jpy 200", File.ReadAllText(log));
                 }
@@ -210,22 +205,22 @@ namespace NanboJa.Tests
                 User.RightClick(MainForm.Label(form, "SellPrice", 2));
                 Assert.True(User.Settings(form, dialog =>
                 {
-                    Assert.Equal(1, User.Ctrl<ComboBox>(dialog, "cmbBoxNo").SelectedIndex);
-                    User.Ctrl<ComboBox>(dialog, "cmbExchange").SelectedItem = "Zaif";
-                    User.Ctrl<TextBox>(dialog, "txtCurrency").Text = "mona";
-                    User.Ctrl<TextBox>(dialog, "txtBaseCurrency").Text = "jpy";
-                    User.Ctrl<RadioButton>(dialog, "rbtnOutCSV").Checked = true;
-                    User.Ctrl<TextBox>(dialog, "txtOutFld").Text = dir.Path;
-                    User.Ctrl<ComboBox>(dialog, "cmbIntTime").SelectedItem = "10";
-                    User.Ctrl<ComboBox>(dialog, "cmbBoxNo").SelectedIndex = 4;
-                    User.Ctrl<ComboBox>(dialog, "cmbExchange").SelectedItem = "Binance";
-                    User.Ctrl<TextBox>(dialog, "txtCurrency").Text = "eth";
-                    User.Ctrl<TextBox>(dialog, "txtBaseCurrency").Text = "usdt";
-                    User.Ctrl<ComboBox>(dialog, "cmbBoxNo").SelectedIndex = 1;
-                    Assert.Equal("Zaif", User.Ctrl<ComboBox>(dialog, "cmbExchange").SelectedItem);
-                    Assert.Equal("mona", User.Ctrl<TextBox>(dialog, "txtCurrency").Text);
-                    Assert.True(User.Ctrl<RadioButton>(dialog, "rbtnOutCSV").Checked);
-                    Assert.Equal(dir.Path, User.Ctrl<TextBox>(dialog, "txtOutFld").Text);
+                    Assert.Equal(1, Priv.Get<ComboBox>(dialog, "cmbBoxNo").SelectedIndex);
+                    Priv.Get<ComboBox>(dialog, "cmbExchange").SelectedItem = "Zaif";
+                    Priv.Get<TextBox>(dialog, "txtCurrency").Text = "mona";
+                    Priv.Get<TextBox>(dialog, "txtBaseCurrency").Text = "jpy";
+                    Priv.Get<RadioButton>(dialog, "rbtnOutCSV").Checked = true;
+                    Priv.Get<TextBox>(dialog, "txtOutFld").Text = dir.Path;
+                    Priv.Get<ComboBox>(dialog, "cmbIntTime").SelectedItem = "10";
+                    Priv.Get<ComboBox>(dialog, "cmbBoxNo").SelectedIndex = 4;
+                    Priv.Get<ComboBox>(dialog, "cmbExchange").SelectedItem = "Binance";
+                    Priv.Get<TextBox>(dialog, "txtCurrency").Text = "eth";
+                    Priv.Get<TextBox>(dialog, "txtBaseCurrency").Text = "usdt";
+                    Priv.Get<ComboBox>(dialog, "cmbBoxNo").SelectedIndex = 1;
+                    Assert.Equal("Zaif", Priv.Get<ComboBox>(dialog, "cmbExchange").SelectedItem);
+                    Assert.Equal("mona", Priv.Get<TextBox>(dialog, "txtCurrency").Text);
+                    Assert.True(Priv.Get<RadioButton>(dialog, "rbtnOutCSV").Checked);
+                    Assert.Equal(dir.Path, Priv.Get<TextBox>(dialog, "txtOutFld").Text);
                 }));
 
                 var boxes = JObject.Parse(File.ReadAllText("settings.json"))["boxdatas"];
