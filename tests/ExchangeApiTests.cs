@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using RateCheckAPIs;
 using Xunit;
 
@@ -72,6 +73,12 @@ namespace NanboJa.Tests
             var quoted = exchange != "CryptocurrencyMarketCap";
             Assert.Equal(quoted ? 1999.25m : 0, ticker.DecBuyPrice);
             Assert.Equal(quoted ? 2001.75m : 0, ticker.DecSellPrice);
+
+            // The same prices on a machine whose decimal separator is a comma.
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try { Assert.Equal(2000.5m, Apis[exchange](currency, baseCurrency).DecLastPrice); }
+            finally { CultureInfo.CurrentCulture = culture; }
 
             Ticker missing;
             if (exchange == "BtcBox" || exchange == "CoinCheck")

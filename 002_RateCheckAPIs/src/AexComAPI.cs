@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
@@ -70,11 +71,11 @@ namespace RateCheckAPIs
                 return ticker;
             }
             ticker.Success = true;
-            // Decimals are turned back into text with the current culture; Change stays empty.
-            ticker.LastPrice = res.Ticker.Last.ToString();
+            // Decimals are turned back into text with a dot, as the services send them; Change stays empty.
+            ticker.LastPrice = res.Ticker.Last.ToString(CultureInfo.InvariantCulture);
             ticker.Change = string.Empty;
-            ticker.BuyPrice = res.Ticker.Buy.ToString();
-            ticker.SellPrice = res.Ticker.Sell.ToString();
+            ticker.BuyPrice = res.Ticker.Buy.ToString(CultureInfo.InvariantCulture);
+            ticker.SellPrice = res.Ticker.Sell.ToString(CultureInfo.InvariantCulture);
             return ticker;
         }
 

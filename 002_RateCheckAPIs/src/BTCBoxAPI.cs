@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using System.Net.Http;
@@ -32,7 +33,7 @@ namespace RateCheckAPIs
             var json = await getAPICore.SendGetAsync(uri.AbsoluteUri);
             try
             {
-                res = JsonConvert.DeserializeObject<TickerData>(json);
+                res = JsonConvert.DeserializeObject<TickerData>(json) ?? new TickerData { Msg = "Deserialize Error!! :Empty response" };
             }
             catch (Exception ex)
             {
@@ -60,11 +61,11 @@ namespace RateCheckAPIs
                 return ticker;
             }
             ticker.Success = true;
-            // Decimals are turned back into text with the current culture; Change stays empty.
-            ticker.LastPrice = task.Result.Last.ToString();
+            // Decimals are turned back into text with a dot, as the services send them; Change stays empty.
+            ticker.LastPrice = task.Result.Last.ToString(CultureInfo.InvariantCulture);
             ticker.Change = string.Empty;
-            ticker.BuyPrice = task.Result.Buy.ToString();
-            ticker.SellPrice = task.Result.Sell.ToString();
+            ticker.BuyPrice = task.Result.Buy.ToString(CultureInfo.InvariantCulture);
+            ticker.SellPrice = task.Result.Sell.ToString(CultureInfo.InvariantCulture);
             return ticker;
         }
 

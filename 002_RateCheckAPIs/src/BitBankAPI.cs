@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using System.Net.Http;
@@ -109,7 +110,7 @@ namespace RateCheckAPIs
                 {
                     try
                     {
-                        return decimal.Parse(Last);
+                        return decimal.Parse(Last, CultureInfo.InvariantCulture);
                     }
                     catch
                     {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using System.Net.Http;
@@ -66,11 +67,11 @@ namespace RateCheckAPIs
                 return ticker;
             }
             ticker.Success = true;
-            // Decimals are turned back into text with the current culture.
-            ticker.LastPrice = task.Result.Ltp.ToString();
+            // Decimals are turned back into text with a dot, as the services send them.
+            ticker.LastPrice = task.Result.Ltp.ToString(CultureInfo.InvariantCulture);
             ticker.Change = string.Empty;
-            ticker.BuyPrice = task.Result.Best_bid.ToString();
-            ticker.SellPrice = task.Result.Best_ask.ToString();
+            ticker.BuyPrice = task.Result.Best_bid.ToString(CultureInfo.InvariantCulture);
+            ticker.SellPrice = task.Result.Best_ask.ToString(CultureInfo.InvariantCulture);
             return ticker;
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using System.Net.Http;
@@ -62,11 +63,11 @@ namespace RateCheckAPIs
                 return ticker;
             }
             ticker.Success = true;
-            // Decimals are turned back into text with the current culture; Change stays empty.
-            ticker.LastPrice = task.Result.Result.Last.ToString();
+            // Decimals are turned back into text with a dot, as the services send them; Change stays empty.
+            ticker.LastPrice = task.Result.Result.Last.ToString(CultureInfo.InvariantCulture);
             ticker.Change = string.Empty;
-            ticker.BuyPrice = task.Result.Result.Bid.ToString();
-            ticker.SellPrice = task.Result.Result.Ask.ToString();
+            ticker.BuyPrice = task.Result.Result.Bid.ToString(CultureInfo.InvariantCulture);
+            ticker.SellPrice = task.Result.Result.Ask.ToString(CultureInfo.InvariantCulture);
             return ticker;
         }
 

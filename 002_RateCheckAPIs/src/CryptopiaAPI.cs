@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.Threading.Tasks;
 using RateCheckAPIs;
 
@@ -133,12 +134,11 @@ namespace RateCheckAPIs
             else 
             {
                 ret.Success = true;
-                // decimal.ToString uses the current culture, so the decimal separator depends on
-                // the machine, e.g. "0,5" instead of "0.5".
-                ret.LastPrice = cryMarket.Result.Data.LastPrice.ToString();
-                ret.Change = cryMarket.Result.Data.Change.ToString();
-                ret.BuyPrice = cryMarket.Result.Data.BidPrice.ToString();
-                ret.SellPrice = cryMarket.Result.Data.AskPrice.ToString();
+                // The decimals are formatted with a dot, e.g. "0.5", whatever the machine's culture.
+                ret.LastPrice = cryMarket.Result.Data.LastPrice.ToString(CultureInfo.InvariantCulture);
+                ret.Change = cryMarket.Result.Data.Change.ToString(CultureInfo.InvariantCulture);
+                ret.BuyPrice = cryMarket.Result.Data.BidPrice.ToString(CultureInfo.InvariantCulture);
+                ret.SellPrice = cryMarket.Result.Data.AskPrice.ToString(CultureInfo.InvariantCulture);
 
                 return ret;
             }

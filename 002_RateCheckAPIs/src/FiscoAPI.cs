@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using RateCheckAPIs;
@@ -116,12 +117,12 @@ namespace RateCheckAPIs
             else
             {
                 ret.Success = true;
-                ret.LastPrice = fscTicker.Result.Last.ToString();
+                ret.LastPrice = fscTicker.Result.Last.ToString(CultureInfo.InvariantCulture);
                 // The ticker has no change field, so Change is always empty; the decimals are
-                // formatted with the current culture.
+                // formatted with a dot.
                 ret.Change = String.Empty;
-                ret.BuyPrice = fscTicker.Result.Bid.ToString();
-                ret.SellPrice = fscTicker.Result.Ask.ToString();
+                ret.BuyPrice = fscTicker.Result.Bid.ToString(CultureInfo.InvariantCulture);
+                ret.SellPrice = fscTicker.Result.Ask.ToString(CultureInfo.InvariantCulture);
 
                 return ret;
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 
@@ -72,7 +73,7 @@ namespace RateCheckAPIs
             }
             ticker.Success = true;
             // Last is the close of the current tick; bid and ask are [price, size].
-            ticker.LastPrice = res.Tick.Close.ToString();
+            ticker.LastPrice = res.Tick.Close.ToString(CultureInfo.InvariantCulture);
             ticker.Change = string.Empty;
             ticker.BuyPrice = FirstPrice(res.Tick.Bid);
             ticker.SellPrice = FirstPrice(res.Tick.Ask);
@@ -84,7 +85,7 @@ namespace RateCheckAPIs
         /// </summary>
         private static string FirstPrice(decimal[] quote)
         {
-            return (quote != null && quote.Length > 0) ? quote[0].ToString() : string.Empty;
+            return (quote != null && quote.Length > 0) ? quote[0].ToString(CultureInfo.InvariantCulture) : string.Empty;
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System.Globalization;
 using Newtonsoft.Json;
 
 namespace RateCheckAPIs
@@ -23,7 +24,7 @@ namespace RateCheckAPIs
 
         /// <summary>
         /// Each Dec property returns 0 when its text is null, empty or unparsable, so 0 can mean
-        /// missing. Parsing follows the current culture.
+        /// missing. Parsing reads a dot as the decimal point, whatever the machine's culture.
         /// </summary>
         public decimal DecLastPrice
         {
@@ -31,7 +32,7 @@ namespace RateCheckAPIs
             {
                 try
                 {
-                    return decimal.Parse(LastPrice);
+                    return decimal.Parse(LastPrice, CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -45,7 +46,7 @@ namespace RateCheckAPIs
             {
                 try
                 {
-                    return decimal.Parse(Change);
+                    return decimal.Parse(Change, CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -59,7 +60,7 @@ namespace RateCheckAPIs
             {
                 try
                 {
-                    return decimal.Parse(BuyPrice);
+                    return decimal.Parse(BuyPrice, CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -73,7 +74,7 @@ namespace RateCheckAPIs
             {
                 try
                 {
-                    return decimal.Parse(SellPrice);
+                    return decimal.Parse(SellPrice, CultureInfo.InvariantCulture);
                 }
                 catch
                 {

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.Threading.Tasks;
 
 namespace RateCheckAPIs
@@ -98,10 +99,10 @@ namespace RateCheckAPIs
                 return ticker;
             }
             ticker.Success = true;
-            ticker.LastPrice = res.Result.Last.ToString();
+            ticker.LastPrice = res.Result.Last.ToString(CultureInfo.InvariantCulture);
             ticker.Change = string.Empty;
-            ticker.BuyPrice = res.Result.Bid.ToString();
-            ticker.SellPrice = res.Result.Ask.ToString();
+            ticker.BuyPrice = res.Result.Bid.ToString(CultureInfo.InvariantCulture);
+            ticker.SellPrice = res.Result.Ask.ToString(CultureInfo.InvariantCulture);
             ticker.ErrorMsg = string.Empty;
             return ticker;
         }

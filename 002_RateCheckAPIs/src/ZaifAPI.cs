@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.Threading.Tasks;
 
 namespace RateCheckAPIs
@@ -98,11 +99,11 @@ namespace RateCheckAPIs
                 return ticker;
             }
             ticker.Success = true;
-            // Decimals are turned back into text with the current culture.
-            ticker.LastPrice = res.Last.Value.ToString();
+            // Decimals are turned back into text with a dot, as the services send them.
+            ticker.LastPrice = res.Last.Value.ToString(CultureInfo.InvariantCulture);
             ticker.Change = string.Empty;
-            ticker.BuyPrice = res.Bid.HasValue ? res.Bid.Value.ToString() : string.Empty;
-            ticker.SellPrice = res.Ask.HasValue ? res.Ask.Value.ToString() : string.Empty;
+            ticker.BuyPrice = res.Bid.HasValue ? res.Bid.Value.ToString(CultureInfo.InvariantCulture) : string.Empty;
+            ticker.SellPrice = res.Ask.HasValue ? res.Ask.Value.ToString(CultureInfo.InvariantCulture) : string.Empty;
             ticker.ErrorMsg = string.Empty;
             return ticker;
         }
