@@ -2280,7 +2280,7 @@ namespace NanboJa
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "frmNamboja";
-            this.Resize += new System.EventHandler(this.frmNamboja_MinimumSizeChanged);
+            this.Resize += new System.EventHandler(this.frmNamboja_Resize);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNamboja_FormClosing);
             this.Load += new System.EventHandler(this.frmNamboja_Load);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.frmNamboja_MouseDown);

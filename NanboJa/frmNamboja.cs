@@ -382,9 +382,9 @@ namespace NanboJa
         /// </summary>
         private void notifyIcon1_Click(object sender, EventArgs e)
         {
-            this.Resize -= this.frmNamboja_MinimumSizeChanged;
+            this.Resize -= this.frmNamboja_Resize;
             this.Visible = true;
-            this.Resize += this.frmNamboja_MinimumSizeChanged;
+            this.Resize += this.frmNamboja_Resize;
             if (this.WindowState == FormWindowState.Minimized)
             {
                 this.WindowState = FormWindowState.Normal;
@@ -420,10 +420,9 @@ namespace NanboJa
         }
 
         /// <summary>
-        /// Wired to Resize, which a minimise raises. It hides the form to the tray icon when the
-        /// window is minimised.
+        /// A minimise raises Resize; the minimised form is hidden to the tray icon.
         /// </summary>
-        private void frmNamboja_MinimumSizeChanged(object sender, EventArgs e)
+        private void frmNamboja_Resize(object sender, EventArgs e)
         {
             //最小化
             if (this.WindowState == FormWindowState.Minimized)
@@ -632,7 +631,7 @@ namespace NanboJa
         private int GetTickers(List<TickerData> tList)
         {
             //三本価格を取得
-            int sucessCnt = 0;
+            int successCnt = 0;
             foreach (TickerData tickerData in tList)
             {
                 if (!string.IsNullOrEmpty(tickerData.Exchange))
@@ -770,7 +769,7 @@ namespace NanboJa
                         tickerData.SellPrice = tickerJson.SellPrice;
                         tickerData.Change = tickerJson.Change;
                         tickerData.Success = tickerJson.Success;
-                        sucessCnt += 1; //成功件数加算
+                        successCnt += 1; //成功件数加算
                     }
                     else
                     {
@@ -780,7 +779,7 @@ namespace NanboJa
                 }
             }
 
-            return sucessCnt;
+            return successCnt;
         }
 
         private void SetDataToForm(List<TickerData> tList)
