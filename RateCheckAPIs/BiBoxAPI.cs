@@ -25,7 +25,7 @@ namespace RateCheckAPIs
 
             string strUri = BiBoxUri.BaseUrl;
             // BTC_JPY gives .../mdata?cmd=ticker&pair=BTC_JPY.
-            strUri = strUri + BiBoxUri.CmdParamas + pair;
+            strUri = strUri + BiBoxUri.CmdParams + pair;
 
             var uri = new Uri(strUri);
 
@@ -107,7 +107,7 @@ namespace RateCheckAPIs
             {
                 get { return "https://api.bibox.com/v1/mdata"; }
             }
-            public static string CmdParamas
+            public static string CmdParams
             {
                 get { return "?cmd=ticker&pair="; }
             }

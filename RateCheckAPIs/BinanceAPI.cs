@@ -25,7 +25,7 @@ namespace RateCheckAPIs
 
             string strUri = BinanceUri.BaseUrl;
             // The symbol has no separator: BTCUSDT gives .../ticker/24hr?symbol=BTCUSDT.
-            strUri = strUri + BinanceUri.SymbolParamas + pair;
+            strUri = strUri + BinanceUri.SymbolParam + pair;
 
             var uri = new Uri(strUri);
 
@@ -91,7 +91,7 @@ namespace RateCheckAPIs
             {
                 get { return "https://api.binance.com/api/v1/ticker/24hr"; }
             }
-            public static string SymbolParamas
+            public static string SymbolParam
             {
                 get { return "?symbol="; }
             }

@@ -16,12 +16,12 @@ namespace RateCheckAPIs
 
         }
 
-        async Task<TickerData> BitflyerGetTicker(GetAPICore getAPICore, string pair)
+        async Task<TickerData> BitBankGetTicker(GetAPICore getAPICore, string pair)
         {
             TickerData res = new TickerData();
 
             string strUri = BitBankUri.BaseUrl;
-            strUri = strUri + pair + BitBankUri.tickerParm;
+            strUri = strUri + pair + BitBankUri.TickerPath;
 
             var uri = new Uri(strUri);
 
@@ -53,7 +53,7 @@ namespace RateCheckAPIs
             var getAPICore = new GetAPICore();
             // Unlike the other exchanges, the pair is not upper-cased, so its case is sent as
             // given.
-            var task = BitflyerGetTicker(getAPICore, currency + "_" + baseCurrency);
+            var task = BitBankGetTicker(getAPICore, currency + "_" + baseCurrency);
             if (task.Result.Success > 0)
             {
                 ticker.Success = false;
@@ -79,7 +79,7 @@ namespace RateCheckAPIs
             {
                 get { return "https://public.bitbank.cc/"; }
             }
-            public static string tickerParm
+            public static string TickerPath
             {
                 get { return  "/ticker"; }
             }

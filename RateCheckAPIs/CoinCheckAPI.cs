@@ -46,7 +46,7 @@ namespace RateCheckAPIs
         /// <summary>
         /// CoinCheck Ticker情報取得
         /// </summary>
-        public Ticker getTicker(string currency = "", string baseCurrencu = "")
+        public Ticker getTicker(string currency = "", string baseCurrency = "")
         {
             Ticker ticker = new Ticker();
 

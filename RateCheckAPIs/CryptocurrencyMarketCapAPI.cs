@@ -55,7 +55,7 @@ namespace RateCheckAPIs
             [JsonProperty("price_btc")]
             public String Price_btc { get; set; }
             [JsonProperty("24h_volume_usd")]
-            public String U24h_volume_usd { get; set; }
+            public String Volume_24h_usd { get; set; }
             [JsonProperty("market_cap_usd")]
             public String Market_cap_usd { get; set; }
             [JsonProperty("available_supply")]
@@ -76,37 +76,37 @@ namespace RateCheckAPIs
             [JsonProperty("price_eur")]
             public String Price_eur { get; set; }
             [JsonProperty("24h_volume_eur")]
-            public String T24h_volume_eur { get; set; }
+            public String Volume_24h_eur { get; set; }
             [JsonProperty("market_cap_eur")]
             public String Market_cap_eur { get; set; }
             [JsonProperty("price_jpy")]
             public String Price_jpy { get; set; }
             [JsonProperty("24h_volume_jpy")]
-            public String T24h_volume_jpy { get; set; }
+            public String Volume_24h_jpy { get; set; }
             [JsonProperty("market_cap_jpy")]
             public String Market_cap_jpy { get; set; }
             [JsonProperty("price_cny")]
             public String Price_cny { get; set; }
             [JsonProperty("24h_volume_cny")]
-            public String T24h_volume_cny { get; set; }
+            public String Volume_24h_cny { get; set; }
             [JsonProperty("market_cap_cny")]
             public String Market_cap_cny { get; set; }
             [JsonProperty("price_hkd")]
             public String Price_hkd { get; set; }
             [JsonProperty("24h_volume_hkd")]
-            public String T24h_volume_hkd { get; set; }
+            public String Volume_24h_hkd { get; set; }
             [JsonProperty("market_cap_hkd")]
             public String Market_cap_hkd { get; set; }
             [JsonProperty("price_gbp")]
             public String Price_gbp { get; set; }
             [JsonProperty("24h_volume_gbp")]
-            public String T24h_volume_gbp { get; set; }
+            public String Volume_24h_gbp { get; set; }
             [JsonProperty("market_cap_gbp")]
             public String Market_cap_gbp { get; set; }
             [JsonProperty("price_twd")]
             public String Price_twd { get; set; }
             [JsonProperty("24h_volume_twd")]
-            public String T24h_volume_twd { get; set; }
+            public String Volume_24h_twd { get; set; }
             [JsonProperty("market_cap_twd")]
             public String Market_cap_twd { get; set; }
         }
@@ -131,17 +131,17 @@ namespace RateCheckAPIs
 
         #region CryptocurrencyMarketCapAPIAsync
         /// <summary>
-        /// isSymbl true requests the full list with no id in the path; false puts currency into the
+        /// isSymbol true requests the full list with no id in the path; false puts currency into the
         /// path as a coin id. An empty baseCurrency leaves out the convert parameter.
         /// </summary>
         private async Task<TickersResult> CMCTickers(
-            GetAPICore getAPICore, String currency, String baseCurrency = "",Boolean isSymbl = true)
+            GetAPICore getAPICore, String currency, String baseCurrency = "",Boolean isSymbol = true)
         {
             var retTickers = new TickersResult();
 
             var baseUrl = CMCUri.BaseUrl;
             var strUri = baseUrl;
-            if (isSymbl == false)
+            if (isSymbol == false)
             { strUri = strUri + currency + "/"; }
 
             if (baseCurrency != "")
@@ -174,12 +174,12 @@ namespace RateCheckAPIs
         /// Ticker result with BuyPrice and SellPrice always empty; Change is the 1-hour percent
         /// change.
         /// </summary>
-        public Ticker getTicker(String currency, String baseCurrency = "",Boolean isSymbl = true)
+        public Ticker getTicker(String currency, String baseCurrency = "",Boolean isSymbol = true)
         {
             var ret = new Ticker();
             var allTickers = new TickersResult();
             var apiCore = new GetAPICore();
-            var cmcTickers = CMCTickers(apiCore, currency, baseCurrency, isSymbl);
+            var cmcTickers = CMCTickers(apiCore, currency, baseCurrency, isSymbol);
 
             // A null Error, from an error body without an error field, also takes the failure
             // branch.
@@ -205,7 +205,7 @@ namespace RateCheckAPIs
                 return ret;
             }
 
-            if (isSymbl == true)
+            if (isSymbol == true)
             {
                 // No symbol matched: the pair is not listed.
                 if (allTickers.Tickers.Count == 0)
