@@ -20,7 +20,7 @@ namespace NanboJa
 
         #endregion
 
-        #region local Proguerty
+        #region local Property
 
         /// <summary>
         /// 処理中BOX番号
@@ -29,7 +29,7 @@ namespace NanboJa
 
         #endregion
 
-        #region local Proguerty
+        #region local Property
 
         /// <summary>
         /// combBoxNo直前INDEX
