@@ -139,10 +139,7 @@ namespace RateCheckAPIs
         /// </summary>
         private async Task<MarketsResult> CoinExGetMarkets(GetAPICore getAPICore)
         {
-            var baseUrl = CoinExchangeUri.BaseUrl;
-            var getMarkets = CoinExchangeUri.GetMarkets;
-
-            var requestUri = new Uri(baseUrl + getMarkets);
+            var requestUri = new Uri(CoinExchangeUri.BaseUrl + CoinExchangeUri.GetMarkets);
             var json = await getAPICore.SendGetAsync(requestUri.AbsoluteUri);
 
             try
@@ -183,13 +180,11 @@ namespace RateCheckAPIs
 
         private async Task<MarketSummaryResult> CoinExGetMarketSummary(GetAPICore getAPICore, String marketID)
         {
-            var baseUrl = CoinExchangeUri.BaseUrl;
-            var getMarketSummary = CoinExchangeUri.GetMarketSummary;
             // marketID is appended to the query string without encoding; it comes only from the
             // service's own market list.
             var requestParam = "?market_id=" + marketID;
 
-            var requestUri = new Uri(baseUrl + getMarketSummary + requestParam);
+            var requestUri = new Uri(CoinExchangeUri.BaseUrl + CoinExchangeUri.GetMarketSummary + requestParam);
             var json = await getAPICore.SendGetAsync(requestUri.AbsoluteUri);
 
             try

@@ -139,15 +139,13 @@ namespace RateCheckAPIs
         {
             var retTickers = new TickersResult();
 
-            var baseUrl = CMCUri.BaseUrl;
-            var strUri = baseUrl;
+            var strUri = CMCUri.BaseUrl;
             if (isSymbol == false)
             { strUri = strUri + currency + "/"; }
 
             if (baseCurrency != "")
             {
-                var convertCur = CMCUri.ConvertCur;
-                strUri = strUri + convertCur + baseCurrency;
+                strUri = strUri + CMCUri.ConvertCur + baseCurrency;
             }
 
             var requestUri = new Uri(strUri);
@@ -218,8 +216,7 @@ namespace RateCheckAPIs
                 ret.BuyPrice = String.Empty;
                 ret.SellPrice = String.Empty;
                 ret.Change = allTickers.Tickers[0].Percent_change_1h;
-                var baseVal = baseCurrency.ToLower();
-                switch (baseVal)
+                switch (baseCurrency.ToLower())
                 {
                     case "jpy":
                         ret.LastPrice = allTickers.Tickers[0].Price_jpy;

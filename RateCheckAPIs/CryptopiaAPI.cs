@@ -91,11 +91,7 @@ namespace RateCheckAPIs
         private async Task<Market> CryptopiaGetMarket(GetAPICore getAPICore, String pair)
         {
             var retMarket = new Market();
-            var baseUrl = CryptopiaUri.BaseUrl;
-            var strUri = baseUrl;
-            strUri = strUri + pair;
-
-            var requestUri = new Uri(strUri);
+            var requestUri = new Uri(CryptopiaUri.BaseUrl + pair);
             var json = await getAPICore.SendGetAsync(requestUri.AbsoluteUri);
 
             try

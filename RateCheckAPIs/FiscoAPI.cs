@@ -74,11 +74,7 @@ namespace RateCheckAPIs
         {
             var retTicker = new TickerData();
             // ticker/{from}_{to}
-            var baseUrl = FiscoUri.BaseUrl;
-            var strUri = baseUrl;
-            strUri = strUri + pair;
-
-            var requestUri = new Uri(strUri);
+            var requestUri = new Uri(FiscoUri.BaseUrl + pair);
             var json = await getAPICore.SendGetAsync(requestUri.AbsoluteUri);
 
             try

@@ -96,9 +96,7 @@ namespace RateCheckAPIs
         #region MercatoxApiAsync
         private async Task<MarketResult> MercatoxGetMarket(GetAPICore getAPICore)
         {
-            var baseUrl = MercatoxUri.BaseUrl;//"https://mercatox.com";
-            var getMarket = MercatoxUri.GetMarket;//"/public/json24";
-            var requestUri = new Uri(baseUrl + getMarket);
+            var requestUri = new Uri(MercatoxUri.BaseUrl + MercatoxUri.GetMarket);
             // A failure in the HTTP call itself is not caught here and reaches the caller; only
             // deserialization is caught below.
             var json = await getAPICore.SendGetAsync(requestUri.AbsoluteUri);
